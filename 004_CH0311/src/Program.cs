@@ -11,9 +11,8 @@ namespace CH0311
             bool a, b;
             bool onsale = false;
 
-            // The printed expression is not evaluated here; (5 + 11) * 10 / 2 = 80 and 50 / 2 * 3
-            // = 75, so true.
-            a = true;
+            // (5 + 11) * 10 / 2 = 80 and 50 / 2 * 3 = 75, so true.
+            a = (5 + 11) * 10 / 2 >= 50 / 2 * 3;
             // Short-circuit: onsale is read only when price exceeds 450.
             b = (price <= 450) || onsale;
 
