@@ -39,7 +39,13 @@ namespace Programs.Tests
             return output;
         }
 
-        static int[] Numbers(string text) => Regex.Matches(text, @"\d+").Select(m => int.Parse(m.Value)).ToArray();
+        // Random output: as many numbers as asked for, each a byte.
+        static void AssertBytes(int count, string text)
+        {
+            int[] numbers = Regex.Matches(text, @"\d+").Select(m => int.Parse(m.Value)).ToArray();
+            Assert.Equal(count, numbers.Length);
+            Assert.All(numbers, n => Assert.InRange(n, 0, 255));
+        }
 
         [Theory]
         [InlineData("CH0407", "abc", typeof(FormatException))]
@@ -114,9 +120,7 @@ namespace Programs.Tests
         {
             string output = RunToKey("CH0613");
             Assert.StartsWith("產生10個隨機值：\n", output);
-            int[] numbers = Numbers(output.Substring("產生10個隨機值：\n".Length));
-            Assert.Equal(10, numbers.Length);
-            Assert.All(numbers, n => Assert.InRange(n, 0, 255));
+            AssertBytes(10, output.Substring("產生10個隨機值：\n".Length));
         }
 
         [Fact]
@@ -166,9 +170,7 @@ namespace Programs.Tests
         {
             string output = RunToKey("CH0706");
             Assert.StartsWith("隨機數：", output);
-            int[] numbers = Numbers(output);
-            Assert.Equal(5, numbers.Length);
-            Assert.All(numbers, n => Assert.InRange(n, 0, 255));
+            AssertBytes(5, output);
         }
 
         [Fact]
