@@ -65,8 +65,29 @@ namespace Programs.Tests
             Assert.IsType(error, Run(program, input).Error);
         }
 
-        [Fact]
-        public void CH0901_PrintsTheArray() => Assert.Equal(" 21 31 41", RunToKey("CH0901"));
+        // Programs that read nothing: each prints its own fixed text.
+        [Theory]
+        [InlineData("CH0901", " 21 31 41")]
+        [InlineData("CH0311", "(5 + 11) * 10 / 2 >= 50 / 2 * 3, 結果 True\n(price <= 450) Or (onsale == true), 結果 True\n")]
+        [InlineData("CH0305", "ASCII 69 是字元 E\n字元 X 的ASCII = 88\n字元 \u0308\n")]
+        [InlineData("CH0313", "Spring常數值 0\n")]
+        [InlineData("CH0504", "排序前 78 65 92 55 83\n遞增排序 55 65 78 83 92\n遞減排序 92 83 78 65 55")]
+        [InlineData("CH0805", "他是 Mike Weston...\nJoson，是一位lawyer!\n")]
+        [InlineData("CH0316", "輪胎半徑：50\n輪胎顏色：黑色\n輪胎用途：汽車\n")]
+        [InlineData("CH0806", "他是 Mike Weston, 身高 173cm\nJoson Weston，是一位lawyer!\n")]
+        [InlineData("CH0304", "單精度  = 3.222222\n倍精度  = 3.2222222222222223\n精確小數 = 3.22222222222222222222222\n")]
+        [InlineData("CH0302", "27.5坪 = 90.9092平方公尺\n")]
+        [InlineData("CH0412", "1~10累加結果 25\n")]
+        [InlineData("CH0307", "x = 32985, y = 00147\nx += y, x = 33,132\nx *= y, x = 4,870,404\nx %= y, x = 57\nMid-Autumn Festival\n")]
+        [InlineData("CH0601", "Akita Inu 犬，毛色 black\n  Bulldog 犬，毛色 brown")]
+        [InlineData("CH0503", "Eric分數： 78 91 84 65")]
+        [InlineData("CH0511", "Tomas 國文    英文    計算機概論 \nMary  數學    資料庫   \nPeter 數學    應用文   多媒體   程式設計  \n")]
+        [InlineData("CH0502", "number[0] =  78\nnumber[1] = 129\nnumber[2] = 314\nnumber[3] = 117\n")]
+        [InlineData("CH0309", "AND運算 True\nOR運算 True\n!運算子，反相結果 False\n")]
+        public void PrintsItsFixedText(string program, string expected)
+        {
+            Assert.Equal(expected, RunToKey(program));
+        }
 
         [Theory]
         [InlineData("2", "2月 28或29天")]
@@ -83,13 +104,6 @@ namespace Programs.Tests
         {
             Assert.Equal("請輸入學生姓名(按 . 結束輸入)：\n>>>共輸入2筆資料：\n-->Amy\n-->Ben\n-->.\n\n",
                 RunToKey("CH0507", "Amy\nBen\n.\n"));
-        }
-
-        [Fact]
-        public void CH0311_EvaluatesBothExpressions()
-        {
-            Assert.Equal("(5 + 11) * 10 / 2 >= 50 / 2 * 3, 結果 True\n(price <= 450) Or (onsale == true), 結果 True\n",
-                RunToKey("CH0311"));
         }
 
         [Fact]
@@ -124,39 +138,6 @@ namespace Programs.Tests
         }
 
         [Fact]
-        public void CH0305_ConvertsCharactersAndCodes()
-        {
-            Assert.Equal("ASCII 69 是字元 E\n字元 X 的ASCII = 88\n字元 \u0308\n", RunToKey("CH0305"));
-        }
-
-        [Fact]
-        public void CH0313_PrintsEnumNameAndValue() => Assert.Equal("Spring常數值 0\n", RunToKey("CH0313"));
-
-        [Fact]
-        public void CH0504_SortsBothWays()
-        {
-            Assert.Equal("排序前 78 65 92 55 83\n遞增排序 55 65 78 83 92\n遞減排序 92 83 78 65 55", RunToKey("CH0504"));
-        }
-
-        [Fact]
-        public void CH0805_HidesTheBaseDisplay()
-        {
-            Assert.Equal("他是 Mike Weston...\nJoson，是一位lawyer!\n", RunToKey("CH0805"));
-        }
-
-        [Fact]
-        public void CH0316_ShowsTheWheel()
-        {
-            Assert.Equal("輪胎半徑：50\n輪胎顏色：黑色\n輪胎用途：汽車\n", RunToKey("CH0316"));
-        }
-
-        [Fact]
-        public void CH0806_ShowsPersonAndHuman()
-        {
-            Assert.Equal("他是 Mike Weston, 身高 173cm\nJoson Weston，是一位lawyer!\n", RunToKey("CH0806"));
-        }
-
-        [Fact]
         public void CH0409_SumsOneToTen()
         {
             string[] lines = RunToKey("CH0409").Split('\n', StringSplitOptions.RemoveEmptyEntries);
@@ -171,13 +152,6 @@ namespace Programs.Tests
             string output = RunToKey("CH0706");
             Assert.StartsWith("隨機數：", output);
             AssertBytes(5, output);
-        }
-
-        [Fact]
-        public void CH0304_ShowsEachPrecision()
-        {
-            Assert.Equal("單精度  = 3.222222\n倍精度  = 3.2222222222222223\n精確小數 = 3.22222222222222222222222\n",
-                RunToKey("CH0304"));
         }
 
         [Fact]
@@ -212,9 +186,6 @@ namespace Programs.Tests
         }
 
         [Fact]
-        public void CH0302_ConvertsPyeong() => Assert.Equal("27.5坪 = 90.9092平方公尺\n", RunToKey("CH0302"));
-
-        [Fact]
         public void CH0410_SumsEvenNumbersBelowInput()
         {
             Assert.Equal("輸入數值做累加：數值  結果\n----------\n  2     2\n  4     6\n  6    12\n  8    20\n",
@@ -226,9 +197,6 @@ namespace Programs.Tests
         {
             Assert.EndsWith("48、18的GCD = 6\n", RunToKey("CH0413", "48\n18\n"));
         }
-
-        [Fact]
-        public void CH0412_SumsOddNumbers() => Assert.Equal("1~10累加結果 25\n", RunToKey("CH0412"));
 
         [Theory]
         [InlineData("91", 'A')]
@@ -247,13 +215,6 @@ namespace Programs.Tests
         public void CH0403_JudgesThePass(string input, string comment)
         {
             Assert.Equal("請輸入分數：" + comment + "\n", RunToKey("CH0403", input));
-        }
-
-        [Fact]
-        public void CH0307_AppliesCompoundOperators()
-        {
-            Assert.Equal("x = 32985, y = 00147\nx += y, x = 33,132\nx *= y, x = 4,870,404\nx %= y, x = 57\nMid-Autumn Festival\n",
-                RunToKey("CH0307"));
         }
 
         [Theory]
@@ -301,22 +262,6 @@ namespace Programs.Tests
         }
 
         [Fact]
-        public void CH0601_ShowsTwoDogs()
-        {
-            Assert.Equal("Akita Inu 犬，毛色 black\n  Bulldog 犬，毛色 brown", RunToKey("CH0601"));
-        }
-
-        [Fact]
-        public void CH0503_PrintsScores() => Assert.Equal("Eric分數： 78 91 84 65", RunToKey("CH0503"));
-
-        [Fact]
-        public void CH0511_PrintsJaggedRows()
-        {
-            Assert.Equal("Tomas 國文    英文    計算機概論 \nMary  數學    資料庫   \nPeter 數學    應用文   多媒體   程式設計  \n",
-                RunToKey("CH0511"));
-        }
-
-        [Fact]
         public void CH0608_ShowsEmployees()
         {
             string output = RunToKey("CH0608");
@@ -324,18 +269,6 @@ namespace Programs.Tests
             GC.Collect();
             GC.WaitForPendingFinalizers();
             Assert.StartsWith("員工資料...\nMary, 您的薪資 ¤28,600\n員工資料...\nTomas, 您的薪資 ¤29,700\n", output);
-        }
-
-        [Fact]
-        public void CH0502_NumbersEachScore()
-        {
-            Assert.Equal("number[0] =  78\nnumber[1] = 129\nnumber[2] = 314\nnumber[3] = 117\n", RunToKey("CH0502"));
-        }
-
-        [Fact]
-        public void CH0309_ShowsLogicalOperators()
-        {
-            Assert.Equal("AND運算 True\nOR運算 True\n!運算子，反相結果 False\n", RunToKey("CH0309"));
         }
 
         [Fact]
