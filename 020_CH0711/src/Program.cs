@@ -22,7 +22,7 @@ namespace CH0711
             Console.WriteLine("今天的樂透--");
             foreach (byte b in bArr)
             {
-                Console.Write(String.Format("{0}, {1}", b, 3));
+                Console.Write(String.Format("{0}, ", b));
             }
             Console.ReadKey();
         }

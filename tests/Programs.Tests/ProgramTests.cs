@@ -172,7 +172,7 @@ namespace Programs.Tests
         [Fact]
         public void CH0711_PrintsSixRandomBytes()
         {
-            Match match = Regex.Match(RunToKey("CH0711"), @"^今天的樂透--\n(?:(\d+), 3){6}$");
+            Match match = Regex.Match(RunToKey("CH0711"), @"^今天的樂透--\n(?:(\d+), ){6}$");
             Assert.True(match.Success);
             Assert.All(match.Groups[1].Captures, c => Assert.InRange(int.Parse(c.Value), 0, 255));
         }
