@@ -6,7 +6,6 @@ namespace CH1603
 
     public class Form1 : Form
     {
-        private Graphics G;
         private Pen myPen = new Pen(Color.Black, 1f);
         private int x_center;
         private int y_center;
@@ -18,7 +17,6 @@ namespace CH1603
         {
             this.InitializeComponent();
             this.BackColor = Color.White;
-            this.G = base.CreateGraphics();
         }
 
         private void Form1_Paint(object sender, PaintEventArgs e)
@@ -33,7 +31,7 @@ namespace CH1603
             {
                 // Twenty-one outlines: the first is at (30,40) sized 100x80, the last at (70,80)
                 // sized 180x160.
-                this.G.DrawRectangle(this.myPen, this.x_center - this.hwidth, this.y_center - this.hheight, 2 * this.hwidth, 2 * this.hheight);
+                e.Graphics.DrawRectangle(this.myPen, this.x_center - this.hwidth, this.y_center - this.hheight, 2 * this.hwidth, 2 * this.hheight);
                 this.x_center += 4;
                 this.y_center += 4;
                 this.hwidth += 2;

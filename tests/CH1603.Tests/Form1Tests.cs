@@ -23,5 +23,17 @@ namespace CH1603.Tests
                 Assert.Equal(Color.White.ToArgb(), screen.GetPixel(5, 5).ToArgb());
             }
         }
+
+        [Fact]
+        public void Form1PaintsThroughTheEventsGraphics()
+        {
+            // DrawToBitmap paints into the bitmap through the Paint event's Graphics.
+            using (var form = new Form1())
+            using (var picture = new Bitmap(form.ClientSize.Width, form.ClientSize.Height))
+            {
+                form.DrawToBitmap(picture, new Rectangle(Point.Empty, picture.Size));
+                Assert.Equal(Color.Black.ToArgb(), picture.GetPixel(30, 40).ToArgb());
+            }
+        }
     }
 }
