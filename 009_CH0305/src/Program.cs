@@ -9,7 +9,7 @@ namespace CH0305
             // 字元為一種數值
             int i = 69;
             // Convert.ToChar(int) throws OverflowException outside 0–65535; 69 gives 'E'.
-            char ch = Convert.ToChar(69);
+            char ch = Convert.ToChar(i);
             Console.WriteLine(string.Format("ASCII {0} 是字元 {1}", i, ch));
 
             // ASCII編號轉換

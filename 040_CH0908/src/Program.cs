@@ -22,9 +22,9 @@ namespace CH0908
             int[] Scores = { 11, 21, 78, 125 };
             try
             {
-                // The bound <= 4 reaches index 4 on a four-element array, so the fifth read
-                // throws.
-                for (int intLoop = 0; intLoop <= 4; intLoop++)
+                // The bound <= Scores.Length reaches index 4 on a four-element array, so the fifth
+                // read throws.
+                for (int intLoop = 0; intLoop <= Scores.Length; intLoop++)
                 {
                     Console.Write($"{Scores[intLoop]} ");
                 }
