@@ -20,8 +20,8 @@ namespace CH0414 {
                 cont = (yn == "Y" || yn == "y"); 
              } while (cont); 
             // The do-while always runs at least once, so times is at least 1 and this division
-            // never divides by zero. The float casts keep the fraction, e.g. 170/2 gives 85.
-            avg = (float)score / (float)times;            
+            // never divides by zero. The float cast keeps the fraction, e.g. 170/2 gives 85.
+            avg = (float)score / times;            
             Console.WriteLine(String.Format(
                 "共{0}科，平均 = {1}", times, avg));
             Console.ReadKey();
