@@ -50,14 +50,14 @@ namespace CH1603
 
         private void InitializeComponent()
         {
-            base.SuspendLayout();
-            base.AutoScaleDimensions = new SizeF(6f, 12f);
-            base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x13f, 0xcc);
-            base.Name = "Form1";
+            this.SuspendLayout();
+            this.AutoScaleDimensions = new SizeF(6f, 12f);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size(319, 204);
+            this.Name = "Form1";
             this.Text = "CH1603";
-            base.Paint += new PaintEventHandler(this.Form1_Paint);
-            base.ResumeLayout(false);
+            this.Paint += new PaintEventHandler(this.Form1_Paint);
+            this.ResumeLayout(false);
         }
     }
 }
