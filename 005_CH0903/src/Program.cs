@@ -10,12 +10,12 @@ namespace CH0903
             {
                 Testdiv();
             }
-            catch (Exception ox)
+            catch (Exception ex)
             {
                 // ToString() combines exception type, message and stack trace in one text.
-                Console.WriteLine("\ntoString()方法\n" + ox.ToString());
-                Console.Write("\n屬性Message" + ox.Message);//獲得異常的原因
-                Console.WriteLine("\n屬性StackTrace" + ox.StackTrace);//幫助程序員查看調用路徑
+                Console.WriteLine("\ntoString()方法\n" + ex.ToString());
+                Console.Write("\n屬性Message" + ex.Message);//獲得異常的原因
+                Console.WriteLine("\n屬性StackTrace" + ex.StackTrace);//幫助程序員查看調用路徑
             }
             Console.ReadKey();
         }
